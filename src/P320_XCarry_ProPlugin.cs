@@ -11,6 +11,9 @@ namespace BRAMETIA.P320_XCarry_Pro
     [BepInPlugin("cz.example.brametia.p320_xcarry_pro", "P320_XCarry_Pro", "1.0.0")]
     public partial class P320_XCarry_ProPlugin : BaseUnityPlugin
     {
+        static string BasePath;
+        new static BepInEx.Logging.ManualLogSource Logger;
+
         static P320_XCarry_ProPlugin()
         {
             // Static constructor runs before Awake, so BasePath is set before LoadAssets reads it;
